@@ -33,14 +33,17 @@ namespace Syncfusion.Web.UI.WebControls.Tools {
     }
   }
 
-  public class Menu : WebControl {
-    public Menu() : base(HtmlTextWriterTag.Div) { }
-    public ItemCollection<MenuItem> Items { get; } = new ItemCollection<MenuItem>();
+  // A control that renders its items as nested lists: the menu and the tree view.
+  public abstract class ItemListControl<T> : WebControl where T : PanelItemBase {
+    protected ItemListControl() : base(HtmlTextWriterTag.Div) { }
+    public ItemCollection<T> Items { get; } = new ItemCollection<T>();
 
     protected override void RenderContents(HtmlTextWriter writer) {
       PanelItemBase.RenderList(writer, Items);
     }
   }
+
+  public class Menu : ItemListControl<MenuItem> { }
 
   public class ToolBarItem {
     public string ID { get; set; }
@@ -81,14 +84,7 @@ namespace Syncfusion.Web.UI.WebControls.Tools {
     }
   }
 
-  public class TreeView : WebControl {
-    public TreeView() : base(HtmlTextWriterTag.Div) { }
-    public ItemCollection<TreeViewNode> Items { get; } = new ItemCollection<TreeViewNode>();
-
-    protected override void RenderContents(HtmlTextWriter writer) {
-      PanelItemBase.RenderList(writer, Items);
-    }
-  }
+  public class TreeView : ItemListControl<TreeViewNode> { }
 }
 
 namespace Syncfusion.Web.UI.WebControls.Tools.MenuControl {
