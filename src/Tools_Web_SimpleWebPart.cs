@@ -65,8 +65,8 @@ namespace Tools_Web_SimpleWebPart {
       g.Text="Essential Tools";
       MenuItem h=new MenuItem();
       h.Text="Essential Grid";
-      ((PanelItemBase)e).Items.Add(g);
-      ((PanelItemBase)e).Items.Add(h);
+      e.Items.Add(g);
+      e.Items.Add(h);
       MenuItem i=new MenuItem();
       i.ID="CAB";
       i.Text="CAB";
@@ -79,10 +79,10 @@ namespace Tools_Web_SimpleWebPart {
       MenuItem l=new MenuItem();
       l.ID="WPF";
       l.Text="WPF";
-      ((PanelItemBase)item2).Items.Add(i);
-      ((PanelItemBase)item2).Items.Add(j);
-      ((PanelItemBase)item2).Items.Add(k);
-      ((PanelItemBase)item2).Items.Add(l);
+      item2.Items.Add(i);
+      item2.Items.Add(j);
+      item2.Items.Add(k);
+      item2.Items.Add(l);
       
       // Services and Support children go through AddItem, the others through Add; both reach the
       // same Items collection of the parent.
@@ -90,8 +90,8 @@ namespace Tools_Web_SimpleWebPart {
       m.Text="Consulting";
       MenuItem n=new MenuItem();
       n.Text="Training";
-      ((PanelItemBase)item3).Items.AddItem(m);
-      ((PanelItemBase)item3).Items.AddItem(n);
+      item3.Items.AddItem(m);
+      item3.Items.AddItem(n);
       
       MenuItem o=new MenuItem();
       o.Text="Knowledge Base";
@@ -103,11 +103,11 @@ namespace Tools_Web_SimpleWebPart {
       r.Text="Forums";
       MenuItem s=new MenuItem();
       s.Text="Direct-Trac";
-      ((PanelItemBase)item4).Items.AddItem(o);
-      ((PanelItemBase)item4).Items.AddItem(p);
-      ((PanelItemBase)item4).Items.AddItem(q);
-      ((PanelItemBase)item4).Items.AddItem(r);
-      ((PanelItemBase)item4).Items.AddItem(s);
+      item4.Items.AddItem(o);
+      item4.Items.AddItem(p);
+      item4.Items.AddItem(q);
+      item4.Items.AddItem(r);
+      item4.Items.AddItem(s);
             
       // ToolBar1
       ToolBarItem toolBarItem1 = new ToolBarItem();
