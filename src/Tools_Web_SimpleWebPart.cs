@@ -36,78 +36,77 @@ namespace Tools_Web_SimpleWebPart {
       menu1.ID = "menu1";
       // The IDs on menu items must stay distinct within the menu; Services and Support and most
       // sub-items carry no ID.
-      MenuItem item=new MenuItem();
-      item.ID="Products";
-      item.Text="Products";
-      MenuItem item2=new MenuItem();
-      item2.ID="Tech";
-      item2.Text="Technologies";
-      MenuItem item3=new MenuItem();
-      item3.Text="Services";
-      MenuItem item4=new MenuItem();
-      item4.Text="Support";
-      menu1.Items.Add(item);
-      menu1.Items.Add(item2);
-      menu1.Items.Add(item3);
-      menu1.Items.Add(item4);
-      // Single-letter locals here are only menu items; the menu is two levels deep under Products
-      // (Products, ASP.Net, Essential Tools and Essential Grid) and one level under the other top
-      // items.
-      MenuItem e=new MenuItem();
-      e.ID="ASP";
-      e.Text="ASP.Net";
-      MenuItem f=new MenuItem();
-      f.ID="Win";
-      f.Text="Windows Forms";
-      item.Items.Add(e);
-      item.Items.Add(f);
-      MenuItem g=new MenuItem();
-      g.Text="Essential Tools";
-      MenuItem h=new MenuItem();
-      h.Text="Essential Grid";
-      e.Items.Add(g);
-      e.Items.Add(h);
-      MenuItem i=new MenuItem();
-      i.ID="CAB";
-      i.Text="CAB";
-      MenuItem j=new MenuItem();
-      j.ID="TS";
-      j.Text="Test Studio";
-      MenuItem k=new MenuItem();
-      k.ID="AJAX";
-      k.Text="AJAX";
-      MenuItem l=new MenuItem();
-      l.ID="WPF";
-      l.Text="WPF";
-      item2.Items.Add(i);
-      item2.Items.Add(j);
-      item2.Items.Add(k);
-      item2.Items.Add(l);
+      MenuItem products=new MenuItem();
+      products.ID="Products";
+      products.Text="Products";
+      MenuItem technologies=new MenuItem();
+      technologies.ID="Tech";
+      technologies.Text="Technologies";
+      MenuItem services=new MenuItem();
+      services.Text="Services";
+      MenuItem support=new MenuItem();
+      support.Text="Support";
+      menu1.Items.Add(products);
+      menu1.Items.Add(technologies);
+      menu1.Items.Add(services);
+      menu1.Items.Add(support);
+      // The menu is two levels deep under Products (Products, ASP.Net, Essential Tools and
+      // Essential Grid) and one level under the other top items.
+      MenuItem aspNet=new MenuItem();
+      aspNet.ID="ASP";
+      aspNet.Text="ASP.Net";
+      MenuItem windowsForms=new MenuItem();
+      windowsForms.ID="Win";
+      windowsForms.Text="Windows Forms";
+      products.Items.Add(aspNet);
+      products.Items.Add(windowsForms);
+      MenuItem essentialTools=new MenuItem();
+      essentialTools.Text="Essential Tools";
+      MenuItem essentialGrid=new MenuItem();
+      essentialGrid.Text="Essential Grid";
+      aspNet.Items.Add(essentialTools);
+      aspNet.Items.Add(essentialGrid);
+      MenuItem cab=new MenuItem();
+      cab.ID="CAB";
+      cab.Text="CAB";
+      MenuItem testStudio=new MenuItem();
+      testStudio.ID="TS";
+      testStudio.Text="Test Studio";
+      MenuItem ajax=new MenuItem();
+      ajax.ID="AJAX";
+      ajax.Text="AJAX";
+      MenuItem wpf=new MenuItem();
+      wpf.ID="WPF";
+      wpf.Text="WPF";
+      technologies.Items.Add(cab);
+      technologies.Items.Add(testStudio);
+      technologies.Items.Add(ajax);
+      technologies.Items.Add(wpf);
       
       // Services and Support children go through AddItem, the others through Add; both reach the
       // same Items collection of the parent.
-      MenuItem m=new MenuItem();
-      m.Text="Consulting";
-      MenuItem n=new MenuItem();
-      n.Text="Training";
-      item3.Items.AddItem(m);
-      item3.Items.AddItem(n);
+      MenuItem consulting=new MenuItem();
+      consulting.Text="Consulting";
+      MenuItem training=new MenuItem();
+      training.Text="Training";
+      services.Items.AddItem(consulting);
+      services.Items.AddItem(training);
       
-      MenuItem o=new MenuItem();
-      o.Text="Knowledge Base";
-      MenuItem p=new MenuItem();
-      p.Text="QA Issues";
-      MenuItem q=new MenuItem();
-      q.Text="Feature Request";
-      MenuItem r=new MenuItem();
-      r.Text="Forums";
-      MenuItem s=new MenuItem();
-      s.Text="Direct-Trac";
-      item4.Items.AddItem(o);
-      item4.Items.AddItem(p);
-      item4.Items.AddItem(q);
-      item4.Items.AddItem(r);
-      item4.Items.AddItem(s);
+      MenuItem knowledgeBase=new MenuItem();
+      knowledgeBase.Text="Knowledge Base";
+      MenuItem qaIssues=new MenuItem();
+      qaIssues.Text="QA Issues";
+      MenuItem featureRequest=new MenuItem();
+      featureRequest.Text="Feature Request";
+      MenuItem forums=new MenuItem();
+      forums.Text="Forums";
+      MenuItem directTrac=new MenuItem();
+      directTrac.Text="Direct-Trac";
+      support.Items.AddItem(knowledgeBase);
+      support.Items.AddItem(qaIssues);
+      support.Items.AddItem(featureRequest);
+      support.Items.AddItem(forums);
+      support.Items.AddItem(directTrac);
             
       // ToolBar1
       ToolBarItem toolBarItem1 = new ToolBarItem();
